@@ -1,0 +1,9 @@
+using System;
+
+namespace SPACommon.Objects
+{
+    [Serializable]
+    public class ExtractedTaskInformation
+    {
+    }
+}
