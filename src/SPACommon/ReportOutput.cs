@@ -30,7 +30,7 @@ namespace SPACommon.Objects
 
         public int NonSummaryTasks { get; set; }
 
-        public List<BelrovelTaskBase> Tasks { get; set; }
+        public List<TaskBase> Tasks { get; set; }
 
         public List<ExtractedTaskInformation> ProjectKeys { get; set; }
 

@@ -12,7 +12,7 @@ namespace SPACommon.Tests
         public void SavedReportIsReadBackWhole()
         {
             var report = new ReportOutput { ReportName = "Weekly" };
-            report.Tasks = new List<BelrovelTaskBase> { new BelrovelTaskBase(), new BelrovelTaskBase() };
+            report.Tasks = new List<TaskBase> { new TaskBase(), new TaskBase() };
             report.ProjectKeys = new List<ExtractedTaskInformation> { new ExtractedTaskInformation() };
             report.OutputItems.Add(new ReportOutputItem());
             var stream = new MemoryStream();

@@ -3,7 +3,7 @@ using System;
 namespace SPACommon.Objects
 {
     [Serializable]
-    public class BelrovelTaskBase
+    public class TaskBase
     {
     }
 }
